@@ -1,0 +1,10 @@
+public enum FinishGameTypes
+{
+    Win,
+    Fail
+}
+
+public enum FailTypes
+{
+    None
+}

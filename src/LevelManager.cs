@@ -1,0 +1,9 @@
+public class LevelManager : CustomBehaviour
+{
+    public int CurrentLevelNo;
+
+    public int GetCurrentLevelNo()
+    {
+        return CurrentLevelNo;
+    }
+}
