@@ -61,8 +61,7 @@ public class FacebookManager : CustomBehaviour
     {
         if (type == FinishGameTypes.Win)
         {
-            string lvl = GameManager.LevelManager.GetCurrentLevelNo().ToString();
-            LogAchievedLevelEvent(lvl);
+            LogAchievedLevelEvent(GameManager.LevelManager.GetCurrentLevelNo().ToString());
             Debug.Log("facebook sent");
         }
     }
